@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class ExampleTests
+{
+	[Fact]
+	public void RunsEveryJobThenUsesTheIosIdOnIphone()
+	{
+		var output = new StringWriter();
+		Console.SetOut(output);
+		Program.Main();
+		Assert.Equal(@"keep AdvertisingSample
+Unity Ads android-id, test False
+ad manager
+load interstitial
+create banner 1 LowerCenter BANNER
+tracking
+load scene Loading
+show banner 1 LowerCenter BANNER
+[AdvertisingSample] ShowInterstitial called
+video android-id
+show interstitial
+[AdvertisingSample] ShowInterstitial called
+destroy banner 1 LowerCenter BANNER
+[AdvertisingSample] ShowInterstitial called
+load scene Game
+quit
+", output.ToString());
+
+		Application.platform = RuntimePlatform.IPhonePlayer;
+		output.GetStringBuilder().Clear();
+		Program.Main();
+		Assert.Contains("Unity Ads ios-id", output.ToString());
+	}
+}
