@@ -56,12 +56,12 @@ public class AdvertisingSample : MonoBehaviour
 	
 	public void ShowBanner() {	
 		UM_AdManager.ShowBanner(bannerId);
-		Debug.Log ("[AdvertisingSample] ShowInterstitial called");
+		Debug.Log ("[AdvertisingSample] ShowBanner called");
 	}
 	
 	public void DestroyBanner() {	
 		UM_AdManager.DestroyBanner(bannerId);
-		Debug.Log ("[AdvertisingSample] ShowInterstitial called");
+		Debug.Log ("[AdvertisingSample] DestroyBanner called");
 	}
     
 	public void ShowUnityAdLogin()

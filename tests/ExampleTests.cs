@@ -19,12 +19,12 @@ create banner 1 LowerCenter BANNER
 tracking
 load scene Loading
 show banner 1 LowerCenter BANNER
-[AdvertisingSample] ShowInterstitial called
+[AdvertisingSample] ShowBanner called
 video android-id
 show interstitial
 [AdvertisingSample] ShowInterstitial called
 destroy banner 1 LowerCenter BANNER
-[AdvertisingSample] ShowInterstitial called
+[AdvertisingSample] DestroyBanner called
 load scene Game
 quit
 ", output.ToString());
