@@ -25,7 +25,7 @@ namespace UnityEngine
 		static readonly Dictionary<string, GameObject> objects = new();
 		MonoBehaviour component;
 		public GameObject(string name) => objects[name] = this;
-		public static GameObject Find(string name) => objects.GetValueOrDefault(name);
+		public static GameObject Find(string name) { Debug.Log("find " + name); return objects.GetValueOrDefault(name); }
 		public T AddComponent<T>() where T : MonoBehaviour, new() => (T)(component = new T());
 		public T GetComponent<T>() where T : MonoBehaviour => component as T;
 	}
@@ -49,11 +49,9 @@ namespace UnityEngine.UI { }
 
 namespace UnityEngine.Advertisements
 {
-	public enum ShowResult { Finished }
-
 	public class ShowOptions
 	{
-		public Action<ShowResult> resultCallback;
+		public Action<object> resultCallback;
 	}
 
 	public static class Advertisement

@@ -18,6 +18,7 @@ load interstitial
 create banner 1 LowerCenter BANNER
 tracking
 load scene Loading
+find Advertising
 show banner 1 LowerCenter BANNER
 [AdvertisingSample] ShowBanner called
 video android-id
