@@ -39,7 +39,7 @@ public class AdvertisingSample : MonoBehaviour
 		UM_AdManager.Init ();
 		UM_AdManager.LoadInterstitialAd ();
 		
-		// The banner is created once here; menu buttons only show or destroy it by this id.
+		// The banner is created here; menu buttons only show or destroy it by this id.
 		bannerId = UM_AdManager.CreateAdBanner (TextAnchor.LowerCenter, GADBannerSize.BANNER);
 	}
 
@@ -61,6 +61,7 @@ public class AdvertisingSample : MonoBehaviour
 	
 	public void DestroyBanner() {	
 		UM_AdManager.DestroyBanner(bannerId);
+		bannerId = UM_AdManager.CreateAdBanner (TextAnchor.LowerCenter, GADBannerSize.BANNER);
 		Debug.Log ("[AdvertisingSample] DestroyBanner called");
 	}
     

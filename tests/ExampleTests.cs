@@ -25,6 +25,7 @@ video android-id
 show interstitial
 [AdvertisingSample] ShowInterstitial called
 destroy banner 1 LowerCenter BANNER
+create banner 2 LowerCenter BANNER
 [AdvertisingSample] DestroyBanner called
 load scene Game
 quit
