@@ -39,7 +39,7 @@ public class AdvertisingSample : MonoBehaviour
 		UM_AdManager.Init ();
 		UM_AdManager.LoadInterstitialAd ();
 		
-		// The banner is created here; menu buttons only show or destroy it by this id.
+		// Made here and after each destroy; buttons show or destroy it by this id.
 		bannerId = UM_AdManager.CreateAdBanner (TextAnchor.LowerCenter, GADBannerSize.BANNER);
 	}
 
